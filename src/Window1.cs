@@ -20,7 +20,7 @@ namespace OverlappedBars
         public Window1()
         {
             InitializeComponent();
-            FillSampleChartData();
+            AddSeriesMappings();
 
             List<User> users = new List<User>();
             users.Add(new User("Bob", 20, 37));
@@ -37,7 +37,7 @@ namespace OverlappedBars
             RadChart1.ItemsSource = itemsSource;
         }
 
-        private void FillSampleChartData()
+        private void AddSeriesMappings()
         {
             SeriesMapping seriesMapping = new SeriesMapping() { SeriesDefinition = new StackedBarSeriesDefinition() { StackGroupName = "Stack 1" }, LegendLabel = "Sub" };
             seriesMapping.ItemMappings.Add(new ItemMapping { DataPointMember = DataPointMember.YValue, FieldName = "Sub" });

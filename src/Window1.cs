@@ -32,9 +32,7 @@ namespace OverlappedBars
             // Total is replaced by the remainder so the stacked top segment ends at the full
             // total. Example: Bob (20, 37) becomes (20, 17), giving a stack of height 37. George
             // (7, 7) gets a zero-height top segment.
-            var itemsSource = users.Select(user => new User(user.Name, user.Sub, user.Total - user.Sub)).ToList();
-
-            RadChart1.ItemsSource = itemsSource;
+            RadChart1.ItemsSource = users.Select(user => new User(user.Name, user.Sub, user.Total - user.Sub)).ToList();
         }
 
         private void AddSeriesMappings()
